@@ -1,5 +1,3 @@
-namespace SymeVex.SellaRo;
-
 using UnityEngine;
 using BepInEx;
 using BepInEx.Logging;
@@ -9,6 +7,8 @@ using System.IO;
 using UnityEngine.UI;
 using System.Reflection;
 using OtherLoader;
+
+namespace SymeVex.SellaRo;
 
 [BepInPlugin("SymeVex.SellaRo", "sellaRo", "1.2201.97")]
 public class SellaRoPlugin : BaseUnityPlugin
@@ -31,7 +31,7 @@ public class SellaRoPlugin : BaseUnityPlugin
     }
     private void LoadAssets()
     {
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.SellaRo");
+        new Harmony("SymeVex.SellaRo").PatchAll(Assembly.GetExecutingAssembly());
         OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.SellaRo", "", "", "sellaro", "");
     }
 }
