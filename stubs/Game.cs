@@ -25,6 +25,6 @@ namespace OtherLoader
 {
     public class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast) => System.Console.WriteLine($"{guid} loads {System.IO.Path.Combine(folderPath, loadAny)}");
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast) => System.Console.WriteLine($"{guid} loads {System.IO.Path.Combine(folderPath, loadAny)}");
     }
 }
